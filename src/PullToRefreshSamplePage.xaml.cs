@@ -27,14 +27,14 @@ namespace PullToRefreshSample
             // InitializeComponent creates the control.
             PullableContent = pullToRefresh.PullableContent;
             PullableContent.BindingContext = this.ViewModel;
-            this.pullToRefresh.RefreshedEvent += Pull_pullToRefreshedEvent;
+            this.pullToRefresh.RefreshedEvent += PullToRefresh_RefreshedEvent;
         }
 
         internal View PullableContent { get; set; }
 
         private Model ViewModel { get; set; }
       
-        private void Pull_pullToRefreshedEvent(object sender)
+        private void PullToRefresh_RefreshedEvent(object sender)
         {
             // Returning false makes the timer fire once, two seconds after the pull.
             Device.StartTimer(new TimeSpan(0, 0, 2), () =>
