@@ -13,9 +13,8 @@ namespace PullToRefreshSample
         {
             // The reading starts at 10° before any refresh; later readings come only from the
             // timer.
-            Model ViewModel = new Model();
-            ViewModel.Temp = "10°";
-            this.ViewModel = ViewModel;
+            this.ViewModel = new Model();
+            this.ViewModel.Temp = "10°";
             InitializeComponent();
 
             if (Device.OS == TargetPlatform.iOS)
